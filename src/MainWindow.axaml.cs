@@ -5,6 +5,7 @@ using Avalonia.Interactivity;
 using ReactiveUI;
 using LanleLor.ViewModels;
 using ReactiveUI.Avalonia;
+using ReactiveUI.Primitives;
 
 namespace LanleLor.Views;
 
@@ -14,5 +15,10 @@ public partial class MainWindow : ReactiveWindow<MainWindowViewModel>
     {
         // Loads the markup; the window is borderless, so its TitleBar supplies close and minimise.
         InitializeComponent();
+        this.WhenActivated(() =>
+        [
+            ViewModel.CloseCommand.Subscribe(_ => Close()),
+            ViewModel.MinimizeCommand.Subscribe(_ => WindowState = WindowState.Minimized)
+        ]);
     }
 }
